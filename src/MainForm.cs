@@ -199,7 +199,7 @@ namespace CursorCommander
 		/// </summary>
 		private void HighlightThemeInList(string ThemeFolderName)
 		{
-			string sFolder = InstalledUserThemesFolder + @"\" + ThemeFolderName;
+			string sFolder = Path.Combine(InstalledUserThemesFolder, ThemeFolderName);
 
 			for (int i = 0; i < lvInstalledThemes.Items.Count; i++)
 			{
