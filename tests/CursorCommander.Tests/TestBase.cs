@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using CursorCommander;
 using Microsoft.Win32;
 using Xunit;
 
