@@ -364,7 +364,7 @@ namespace CursorCommander
 			this.CursorsPart1Container.Controls.Add(this.lblUnavailable, 0, 7);
 			this.CursorsPart1Container.Controls.Add(this.pbHandwriting, 1, 6);
 			this.CursorsPart1Container.Controls.Add(this.lblHandwriting, 0, 6);
-			this.CursorsPart1Container.Controls.Add(this.pbTextSelect, 2, 5);
+			this.CursorsPart1Container.Controls.Add(this.pbTextSelect, 1, 5);
 			this.CursorsPart1Container.Controls.Add(this.lblTextSelect, 0, 5);
 			this.CursorsPart1Container.Controls.Add(this.pbPrecisionSelect, 1, 4);
 			this.CursorsPart1Container.Controls.Add(this.lblPrecisionSelect, 0, 4);

@@ -59,7 +59,10 @@ namespace CursorCommander
 				destPictureBox.Tag = file;
 			}
 
+			Image oldImage = destPictureBox.Image;
 			destPictureBox.Image = NativeMethods.BitmapFromCursor(cCur);
+			if (oldImage != null) oldImage.Dispose();
+			if (destPictureBox.Tag.ToString().Length > 0) cCur.Dispose();
 		}
 
 
@@ -80,7 +83,10 @@ namespace CursorCommander
 				destPictureBox.Tag = file;
 			}
 
+			Image oldImage = destPictureBox.Image;
 			destPictureBox.Image = NativeMethods.BitmapFromCursor(cCur);
+			if (oldImage != null) oldImage.Dispose();
+			if (destPictureBox.Tag.ToString().Length > 0) cCur.Dispose();
 		}
 		#endregion
 
@@ -204,7 +210,7 @@ namespace CursorCommander
 			for (int i = 0; i < lvInstalledThemes.Items.Count; i++)
 			{
 
-				if (lvInstalledThemes.Items[i].Tag.ToString().Contains(sFolder))
+				if (lvInstalledThemes.Items[i].Tag.ToString().Contains(sFolder + Path.DirectorySeparatorChar))
 				{
 					lvInstalledThemes.Items[i].Selected = true;
 					return;
@@ -225,6 +231,7 @@ namespace CursorCommander
 			RegistryKey rk_cursors = Registry.CurrentUser.OpenSubKey(@"Control Panel\Cursors");
 			IniFile cINI = new IniFile(CursorsThemeFile);
 
+			using (rk_cursors)
 			if (rk_cursors != null)
 			{
 				sValue = rk_cursors.GetValue("AppStarting", "").ToString();
@@ -564,7 +571,7 @@ namespace CursorCommander
 		/// <summary>
 		/// Create cursor file and save it to themes folder trying to avoid replacing files with the same name
 		/// </summary>
-		private bool CopyCursorFileToThemeDir(string CursorFile, string DestDir)
+		private bool CopyCursorFileToThemeDir(ref string CursorFile, string DestDir)
 		{
 			if (File.Exists(CursorFile))
 			{
@@ -579,6 +586,7 @@ namespace CursorCommander
 				}
 
 				File.Copy(CursorFile, destFile);
+				CursorFile = destFile;
 				return true;
 			}
 			else
@@ -605,105 +613,105 @@ namespace CursorCommander
 			string sFileName = "";
 
 			sFileName = pbWorkingInBackground.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "AppStarting", sFileName);
 			}
 
 			sFileName = pbNormalSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "Arrow", sFileName);
 			}
 
 			sFileName = pbLinkSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "Hand", sFileName);
 			}
 
 			sFileName = pbHelpSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "Help", sFileName);
 			}
 
 			sFileName = pbTextSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "IBeam", sFileName);
 			}
 
 			sFileName = pbUnavailable.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "No", sFileName);
 			}
 
 			sFileName = pbHandwriting.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "NWPen", sFileName);
 			}
 
 			sFileName = pbMove.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "SizeAll", sFileName);
 			}
 
 			sFileName = pbDiagonalResize1.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "SizeNWSE", sFileName);
 			}
 
 			sFileName = pbVerticalResize.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "SizeNS", sFileName);
 			}
 
 			sFileName = pbDiagonalResize2.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "SizeNESW", sFileName);
 			}
 
 			sFileName = pbHorizontalResize.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "SizeWE", sFileName);
 			}
 
 			sFileName = pbAlternateSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "UpArrow", sFileName);
 			}
 
 			sFileName = pbBusy.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "Wait", sFileName);
 			}
 
 			sFileName = pbPrecisionSelect.Tag.ToString();
-			if (CopyCursorFileToThemeDir(sFileName, tmpFolder))
+			if (CopyCursorFileToThemeDir(ref sFileName, tmpFolder))
 			{
 				sFileName = Path.GetFileName(sFileName);
 				cINI.IniWriteValue("Cursors", "Crosshair", sFileName);
@@ -861,7 +869,7 @@ namespace CursorCommander
 			// read theme name
 			ThemeProperties sf = new ThemeProperties();
 
-			if (sf.ShowDialog(this) != DialogResult.OK) return;
+			if (sf.ShowDialog(this) != DialogResult.OK) { sf.Dispose(); return; }
 
 			sf.Dispose();
 
@@ -909,7 +917,7 @@ namespace CursorCommander
 					{
 						ThemeProperties ftheme = new ThemeProperties();
 
-						if (ftheme.ShowDialog(this) != DialogResult.OK) return;
+						if (ftheme.ShowDialog(this) != DialogResult.OK) { ftheme.Dispose(); return; }
 						ftheme.Dispose();
 
 						sCursorInfoFile = SaveAsNewTheme();
@@ -978,7 +986,7 @@ namespace CursorCommander
 
 			ReadInstalledThemes();
 
-			HighlightThemeInList(sFileNameWithoutExt);
+			HighlightThemeInList(Path.GetFileName(sFolder));
 		}
 
 		private void btnOpenCursorPack_Click(object sender, EventArgs e)
@@ -1069,7 +1077,7 @@ namespace CursorCommander
 				string sFile = "";
 
 				SaveFileDialog sf = new SaveFileDialog();
-				sf.FileName = lvInstalledThemes.SelectedItems[0].Text;
+				if (lvInstalledThemes.SelectedItems.Count == 1) sf.FileName = lvInstalledThemes.SelectedItems[0].Text;
 				sf.Filter = "*.png|*.png";
 
 				if (sf.ShowDialog() == DialogResult.OK)
@@ -1082,15 +1090,15 @@ namespace CursorCommander
 					return;
 				}
 
-				Bitmap bmp = new Bitmap(grpCursorsPreview.Width - 10, grpCursorsPreview.Height - MainToolbar.Height - 15, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+				using (Bitmap bmp = new Bitmap(grpCursorsPreview.Width - 10, grpCursorsPreview.Height - MainToolbar.Height - 15, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+				using (Graphics gfx = Graphics.FromImage(bmp))
+				{
+					Size s = new Size(grpCursorsPreview.Width - 10, grpCursorsPreview.Height - MainToolbar.Height - 15);
+					Point p = PointToScreen(new Point(grpCursorsPreview.Left + 8, grpCursorsPreview.Top + 15));
+					gfx.CopyFromScreen(p.X, p.Y, 0, 0, s, CopyPixelOperation.SourceCopy);
 
-				Graphics gfx = Graphics.FromImage(bmp);
-				Size s = new Size(grpCursorsPreview.Width - 10, grpCursorsPreview.Height - MainToolbar.Height - 15);
-				Point p = PointToScreen(new Point(grpCursorsPreview.Left + 8, grpCursorsPreview.Top + 15));
-				gfx.CopyFromScreen(p.X, p.Y, 0, 0, s, CopyPixelOperation.SourceCopy);
-
-				bmp.Save(sFile, System.Drawing.Imaging.ImageFormat.Png);
-				gfx.Dispose();
+					bmp.Save(sFile, System.Drawing.Imaging.ImageFormat.Png);
+				}
 			}
 		}
 

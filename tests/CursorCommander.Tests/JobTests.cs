@@ -33,12 +33,14 @@ namespace CursorCommander.Tests
 			Assert.Equal(Color.Red.ToArgb(), Preview("pbNormalSelect").ToArgb());
 			Assert.NotEqual(Color.Red.ToArgb(), Preview("pbHelpSelect").ToArgb());
 			Assert.NotNull(Get<PictureBox>("pbHelpSelect").Image);
+			Assert.Equal(Get<PictureBox>("pbNormalSelect").Left, Get<PictureBox>("pbTextSelect").Left);
 		}
 
 		[Fact]
 		public void J03_OpenCursorPackFromToolbarInstallsAndSelectsIt()
 		{
 			string pack = Pack("Blue");
+			Theme(Path.Combine(Themes, "Blue Steel"), "Azure", "Arrow");
 			Start();
 
 			Answer(Choose(pack));
@@ -137,6 +139,11 @@ namespace CursorCommander.Tests
 			Start();
 			Answer(Choose(red));
 			Click("pbPreviewBox_Click", Get<PictureBox>("pbHelpSelect"));
+			string blue = Path.Combine(Home, "blue", "red.cur");
+			Directory.CreateDirectory(Path.GetDirectoryName(blue));
+			File.WriteAllBytes(blue, Cur(Color.Blue));
+			Answer(Choose(blue));
+			Click("pbPreviewBox_Click", Get<PictureBox>("pbLinkSelect"));
 
 			Answer(Press("Cancel"));
 			Click("btnSaveAsTheme_Click");
@@ -152,6 +159,7 @@ namespace CursorCommander.Tests
 			Assert.Equal("https://ann.example", Get<LinkLabel>("lblAuhtorValue").Tag);
 			Assert.Equal("Mine", Get<Label>("lblThemeDescriptionValue").Text);
 			Assert.Equal(Color.Red.ToArgb(), Preview("pbHelpSelect").ToArgb());
+			Assert.Equal(Color.Blue.ToArgb(), Preview("pbLinkSelect").ToArgb());
 			Assert.Equal("", Get<PictureBox>("pbNormalSelect").Tag);
 		}
 
