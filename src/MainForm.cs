@@ -159,7 +159,6 @@ namespace CursorCommander
 		private void ReadInstalledThemes()
 		{
 			lvInstalledThemes.Items.Clear();
-			bool lSelected = true;
 
 			string[] sThemesFolders = Directory.GetDirectories(InstalledUserThemesFolder, "*.*", SearchOption.TopDirectoryOnly);
 			ListViewItem cListViewItem = lvInstalledThemes.Items.Add("Current Cursors");
@@ -195,7 +194,7 @@ namespace CursorCommander
 				lvInstalledThemes.Items.Add(li);
 			}
 
-			lvInstalledThemes.Items[0].Selected = lSelected;
+			lvInstalledThemes.Items[0].Selected = true;
 
 			lvInstalledThemes.Columns[0].Width = lvInstalledThemes.ClientSize.Width - 5;
 		}
@@ -223,8 +222,6 @@ namespace CursorCommander
 		/// </summary>
 		private bool isThemeUsed(string CursorsThemeFile)
 		{
-			bool lModified = false;
-
 			string sValue = "";
 			string sRootFolder = Path.GetDirectoryName(CursorsThemeFile);
 
@@ -282,7 +279,7 @@ namespace CursorCommander
 				rk_cursors.Close();
 			}
 
-			return lModified;
+			return false;
 		}
 
 		/// <summary>
@@ -291,8 +288,6 @@ namespace CursorCommander
 		private bool isActiveTheme(string CursorsThemeFile)
 		{
 			if (!File.Exists(CursorsThemeFile)) return false;
-
-			bool lModified = true;
 
 			string sValue = "";
 			string sRootFolder = Path.GetDirectoryName(CursorsThemeFile);
@@ -350,7 +345,7 @@ namespace CursorCommander
 				rk_cursors.Close();
 			}
 
-			return lModified;
+			return true;
 		}
 
 		private bool isHashExists(string cHASH)
