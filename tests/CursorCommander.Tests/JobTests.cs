@@ -12,12 +12,12 @@ using Xunit;
 namespace CursorCommander.Tests
 {
 	/// <summary>
-	/// One test a job of the main window (J1-J15 of the spec)
+	/// One test a job of the main window
 	/// </summary>
 	public class JobTests : TestBase
 	{
 		[Fact]
-		public void J01_StartShowsCursorsInUseAndThemesSortedByName()
+		public void StartShowsCursorsInUseAndThemesSortedByName()
 		{
 			string red = RedCursor();
 			SetRegistryValue("Arrow", red);
@@ -37,7 +37,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J03_OpenCursorPackFromToolbarInstallsAndSelectsIt()
+		public void OpenCursorPackFromToolbarInstallsAndSelectsIt()
 		{
 			string pack = Pack("Blue");
 			Theme(Path.Combine(Themes, "Blue Steel"), "Azure", "Arrow");
@@ -53,7 +53,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J05_PreviewShowsThemeDetailsAndWindowsDefaults()
+		public void PreviewShowsThemeDetailsAndWindowsDefaults()
 		{
 			string dir = Path.Combine(Themes, "t");
 			Theme(dir, "Mine", "Help");
@@ -77,7 +77,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J02_CursorPackOnCommandLineIsInstalled()
+		public void CursorPackOnCommandLineIsInstalled()
 		{
 			string pack = Pack("Green");
 
@@ -88,7 +88,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J04_PackHandedOverByCopyDataIsInstalledAndSelected()
+		public void PackHandedOverByCopyDataIsInstalledAndSelected()
 		{
 			string pack = Pack("Sent");
 			Start();
@@ -103,7 +103,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J06_AuthorLinkAcceptsOnlyWebLinks()
+		public void AuthorLinkAcceptsOnlyWebLinks()
 		{
 			Func<string, string> link = value =>
 			{
@@ -119,7 +119,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J07_PreviewBoxTakesAChosenCursor()
+		public void PreviewBoxTakesAChosenCursor()
 		{
 			string red = RedCursor();
 			Start();
@@ -133,7 +133,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J08_SaveAsThemeWritesANewThemeAndCancelSavesNothing()
+		public void SaveAsThemeWritesANewThemeAndCancelSavesNothing()
 		{
 			string red = RedCursor();
 			Start();
@@ -164,7 +164,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J09_UseTheseCursorsWritesTheRegistry()
+		public void UseTheseCursorsWritesTheRegistry()
 		{
 			string red = RedCursor();
 			SetRegistryValue("Help", red);
@@ -183,7 +183,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J10_SaveForSharingZipsTheThemeFolder()
+		public void SaveForSharingZipsTheThemeFolder()
 		{
 			string red = RedCursor();
 			SetRegistryValue("Arrow", red);
@@ -205,7 +205,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J11_DeleteRemovesTheThemeFolder()
+		public void DeleteRemovesTheThemeFolder()
 		{
 			Theme(Path.Combine(Themes, "t"), "Mine", "Arrow");
 			Start();
@@ -219,7 +219,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J12_ExploreSelectsTheThemeFileInTheFileManager()
+		public void ExploreSelectsTheThemeFileInTheFileManager()
 		{
 			string args = Recorder("explorer.exe");
 			Theme(Path.Combine(Themes, "t"), "Mine", "Arrow");
@@ -232,7 +232,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J13_GetMoreCursorsOpensTheDownloadPage()
+		public void GetMoreCursorsOpensTheDownloadPage()
 		{
 			string args = Recorder("cmd.exe");
 			Start();
@@ -243,7 +243,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J14_SettingsSetAndRemoveTheCursorPackAssociation()
+		public void SettingsSetAndRemoveTheCursorPackAssociation()
 		{
 			const string command = @"Software\Classes\CursorCommander.CursorPack\shell\open\command";
 			Registry.CurrentUser.DeleteSubKeyTree(@"Software\Classes", false);
@@ -268,7 +268,7 @@ namespace CursorCommander.Tests
 		}
 
 		[Fact]
-		public void J15_ShiftDoubleClickSavesAPictureOfThePreviewArea()
+		public void ShiftDoubleClickSavesAPictureOfThePreviewArea()
 		{
 			string png = Path.Combine(Home, "shot.png");
 			Start();
